@@ -1,0 +1,20 @@
+namespace RenbeVel.Revit.ExcelReader.Utils
+{
+    class Argument<T> : IArgument<T>
+    {
+        T _value;
+        
+        public Argument(T value)
+        {
+            _value = value;
+        }
+        /// <summary>
+        /// Explicit implementation, so Value is readable only through an IArgument&lt;T&gt;
+        /// reference.
+        /// </summary>
+        T IArgument<T>.Value
+        {
+            get { return _value; }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace RenbeVel.Common.ValueProviders.Interfaces
+{
+    /// <summary>
+    /// Reads a value from one item; overloads below take two or three inputs.
+    /// </summary>
+    public interface IValueProvider <T,TValue>
+    {
+        TValue Provide(T item);
+    }
+    public interface IValueProvider<T, Y, TValue>
+    {
+        TValue Provide(T tItem, Y yItem);
+    }
+    public interface IValueProvider<T, Y, X, TValue>
+    {
+        TValue Provide(T tItem, Y yItem, X xItem);
+    }
+}

@@ -1,0 +1,7 @@
+using System.Runtime.CompilerServices;
+
+namespace RenbeVel.SmartBrowser.Mui;
+
+public class SmartBrowserMuiHack
+{
+}
