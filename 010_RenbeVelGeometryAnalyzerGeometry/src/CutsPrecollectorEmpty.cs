@@ -1,4 +1,3 @@
-using RenbeVel.Geometry.PlanCorrectors;
 using RenbeVel.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
 using RenbeVel.GeometryAnalyzer.Models;
 using System.Collections.Generic;

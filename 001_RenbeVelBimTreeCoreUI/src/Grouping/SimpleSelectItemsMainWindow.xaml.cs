@@ -18,6 +18,8 @@ public partial class SimpleSelectItemsMainWindow
 
     private void MainView_Loaded(object sender, RoutedEventArgs e)
     {
+        // The view model closes this window by raising Close through CloseView.
+        ((ViewModelBase)DataContext).Close += CloseView;
         ((ViewModelBase)DataContext).ViewLoaded();
         // Detached after the first run, so ViewLoaded fires once.
         Loaded -= MainView_Loaded;

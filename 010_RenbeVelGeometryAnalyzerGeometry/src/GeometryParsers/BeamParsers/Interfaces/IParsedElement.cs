@@ -1,0 +1,6 @@
+namespace RenbeVel.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}

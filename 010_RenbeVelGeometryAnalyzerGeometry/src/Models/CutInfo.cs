@@ -1,0 +1,6 @@
+namespace RenbeVel.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+}
