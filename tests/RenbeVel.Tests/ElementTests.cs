@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Autodesk.Revit.DB;
 using RenbeVel.BimCore.Services.ElementProviders;
 using RenbeVel.ElementExtentions.StorageClasses;
+using RenbeVel.ElementExtentions.StorageClasses.CNC.DataClasses;
 using RenbeVel.Revit.Extentions.Calculate.Heating;
 using RenbeVel.Revit.Extentions.Common.Controls;
 using RenbeVel.Revit.Extentions.Common.Controls.SortMarkClasses.HellperClasses;
@@ -37,6 +38,22 @@ namespace RenbeVel.Tests
             data.Delete(first);
 
             Assert.Equal(new[] { kept }, data.Items);
+        }
+
+        [Fact]
+        public void SettingACncCommandPropertyNotifiesItsName()
+        {
+            var info = new CncCommandInfo();
+            var names = new List<string>();
+            info.PropertyChanged += (sender, e) => names.Add(e.PropertyName);
+
+            info.Command = default;
+            info.CommandCode = "D1";
+            info.DimensionFromStartEnd = 1;
+            info.CommandTolerance = 2;
+            info.CommandLength = 3;
+
+            Assert.Equal(new[] { "Command", "CommandCode", "DimensionFromStartEnd", "CommandTolerance", "CommandLength" }, names);
         }
 
         [Fact]

@@ -45,6 +45,7 @@ namespace RenbeVel.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 this.command = value;
+                this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Command)));
             }
         }
 
@@ -57,6 +58,7 @@ namespace RenbeVel.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 this.commandCode = value;
+                this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandCode)));
             }
         }
 
@@ -70,19 +72,28 @@ namespace RenbeVel.ElementExtentions.StorageClasses.CNC.DataClasses
             set
             {
                 this.dimensionFromStartEnd = value;
+                this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(DimensionFromStartEnd)));
             }
         }
 
         public double CommandTolerance
         {
             get { return this.commandTolerance; }
-            set { this.commandTolerance = value; }
+            set
+            {
+                this.commandTolerance = value;
+                this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandTolerance)));
+            }
         }
 
         public double CommandLength
         {
             get { return this.commandLength; }
-            set { this.commandLength = value; }
+            set
+            {
+                this.commandLength = value;
+                this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(CommandLength)));
+            }
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
