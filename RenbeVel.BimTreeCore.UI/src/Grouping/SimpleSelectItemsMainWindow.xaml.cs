@@ -43,8 +43,7 @@ public partial class SimpleSelectItemsMainWindow
     public void CloseView(bool b)
     {
         DialogResult = b;
-        var vm = ((ViewModelBase) DataContext);
-        vm.Close -= CloseView;
+        ((ViewModelBase)DataContext).Close -= CloseView;
         Close();
     }
     

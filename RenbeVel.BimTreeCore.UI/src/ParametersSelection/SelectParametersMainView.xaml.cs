@@ -44,8 +44,7 @@ public partial class SelectParametersMainView
     public void CloseView(bool b)
     {
         DialogResult = b;
-        var vm = ((ViewModelBase) DataContext);
-        vm.Close -= CloseView;
+        ((ViewModelBase)DataContext).Close -= CloseView;
         Close();
     }
     
